@@ -90,7 +90,7 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key)
         {
-            return key != KeyCode.None && key == keyDown;
+            return key == keyDown;
         }
     }
 
@@ -115,16 +115,9 @@ namespace UnityEngine
 
     public static class Screen
     {
-        private static ScreenOrientation current = ScreenOrientation.Portrait;
-
         public static ScreenOrientation orientation
         {
-            get { return current; }
-            set
-            {
-                current = value;
-                Console.WriteLine("Screen.orientation " + value);
-            }
+            set { Console.WriteLine("Screen.orientation " + value); }
         }
     }
 
