@@ -17,10 +17,11 @@ public class Banner : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Removes the banner along with this component; assumes Start has already created it.
+	/// Removes the banner and the interstitial along with this component; assumes Start has already created them.
 	/// </summary>
 	private void OnDestroy() {
 		this.bannerView.Destroy();
+		this.interstitial.Destroy();
 	}
 
 	/// <summary>

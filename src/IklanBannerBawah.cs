@@ -23,8 +23,9 @@ public class IklanBannerBawah : MonoBehaviour
     //to remove the ads if you dont need it no more
     void OnDestroy()
     {
-        // The banner is created in Start, so Start must have run before this object is destroyed.
+        // The ads are created in Start, so Start must have run before this object is destroyed.
         this.bannerView.Destroy();
+        this.interstitial.Destroy();
     }
 
     //To Show Interstitial Ad

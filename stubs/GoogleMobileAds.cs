@@ -82,5 +82,10 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("InterstitialAd.Show");
         }
+
+        public void Destroy()
+        {
+            Console.WriteLine("InterstitialAd.Destroy");
+        }
     }
 }

@@ -153,14 +153,15 @@ public class ScriptTests
         Assert.Equal(new[] { "Screen.orientation " + orientation }, Run(script));
     }
 
-    // Job 14: the banner at the script's own place, the interstitial shown, the banner destroyed.
+    // Job 14: the banner at the script's own place, the interstitial shown, both ads destroyed.
     [Theory]
     [InlineData("Banner", "TopRight SmartBanner")]
     [InlineData("IklanBannerAtsa", "Top SmartBanner")]
     [InlineData("IklanBannerBawah", "Bottom 320x50")]
     public void AdsLoadShowAndGo(string script, string banner)
     {
-        Assert.Equal(new[] { "BannerView.LoadAd " + banner, "InterstitialAd.Show", "BannerView.Destroy" },
+        Assert.Equal(new[] { "BannerView.LoadAd " + banner, "InterstitialAd.Show", "BannerView.Destroy",
+            "InterstitialAd.Destroy" },
             Run(script, "showInterstitialAd"));
     }
 }
