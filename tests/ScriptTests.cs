@@ -26,7 +26,7 @@ public class ScriptTests
         return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
-    // Jobs 1 to 4: syllable and word buttons.
+    // Syllable and word buttons.
     [Theory]
     [InlineData("EvAnimSSK", "Ci", "animCI")]
     [InlineData("AnimAA", "HIU", "animHIU")]
@@ -37,7 +37,7 @@ public class ScriptTests
         Assert.Equal(new[] { "Animator.SetTrigger " + trigger }, Run(script, button));
     }
 
-    // Jobs 5 and 6: spelling, effect and opening sounds, each HurufX on its own suaraX.
+    // Spelling, effect and opening sounds, each HurufX on its own suaraX.
     [Theory]
     [InlineData("SatuSukuKata", "SuaraBA", "suaraBA HurufBA")]
     [InlineData("Sound", "SuaraBAS", "suaraBAS HurufBAS")]
@@ -53,7 +53,6 @@ public class ScriptTests
         Assert.Equal(new[] { "AudioSource.PlayOneShot " + sourceAndClip }, Run(script, hook));
     }
 
-    // Job 7.
     [Fact]
     public void EveryClickPlaysTheClickSound()
     {
@@ -61,7 +60,7 @@ public class ScriptTests
         Assert.Equal(new[] { click, click }, Run("SuaraPencet", "click", "click"));
     }
 
-    // Jobs 8 and 9: lesson and game buttons start the transition, then load their scene.
+    // Lesson and game buttons start the transition, then load their scene.
     [Theory]
     [InlineData("PindahAnim", "perhuruf", "animPindah", "HurufAbjad")]
     [InlineData("PindahAnim", "vokal", "animPindah", "Huruf Vokal")]
@@ -108,7 +107,6 @@ public class ScriptTests
         }, Run("PindahAnim", "ANIMASISAPI", "HOME", "belajar", "menulis", "bermain", "TembakBalon", "MUTE", "MUTE"));
     }
 
-    // Job 10.
     [Fact]
     public void NgNySwitchLoadsTheOtherLesson()
     {
@@ -116,7 +114,7 @@ public class ScriptTests
             Run("pindahNgNy", "pindahNY", "pindahNG"));
     }
 
-    // Jobs 11 and 12: a frame without Escape does nothing, a frame with it goes back or opens the panel.
+    // A frame without Escape does nothing, a frame with it goes back or opens the panel.
     [Theory]
     [InlineData("Kembali", "SceneManager.LoadScene menu")]
     [InlineData("Keluar", "Animator.SetTrigger PanelKeluarIN")]
@@ -144,7 +142,6 @@ public class ScriptTests
         }, Run("Keluar", "PanelIn", "PanelOut", "QUIT", "REVIEW"));
     }
 
-    // Job 13.
     [Theory]
     [InlineData("RotasiBerdiri", "Portrait")]
     [InlineData("RotasiLandsape", "Landscape")]
@@ -153,7 +150,7 @@ public class ScriptTests
         Assert.Equal(new[] { "Screen.orientation " + orientation }, Run(script));
     }
 
-    // Job 14: the banner at the script's own place, the interstitial shown, both ads destroyed.
+    // The banner at the script's own place, the interstitial shown, both ads destroyed.
     [Theory]
     [InlineData("Banner", "TopRight SmartBanner")]
     [InlineData("IklanBannerAtsa", "Top SmartBanner")]
